@@ -46,7 +46,7 @@ namespace AlreLia
 				case "additionalcopyright": return AdditionalCopyright;
 				case "supporturl": return "http://www.designer-support.example";
 			}
-			throw (new Exception("Missing string translation"));
+			throw new Exception("Missing string translation");
 		}
 
 		// Update options
